@@ -1,0 +1,10 @@
+namespace DALRIVIK.Lead.HHLPSS.SharedEnums
+{
+    public class Constants
+    {
+        /// <summary>
+        /// Same value as Const.CLPPB.
+        /// </summary>
+        public const int CLPPB = 1;
+    }
+}
