@@ -2,7 +2,7 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.Serialization;
 
-namespace DALRIVIK.Lead.HHLPSS.SharedEnums
+namespace DALRIVIK.Lead.HHLPSS.SharedEnums.Domain
 {
 
     /// <summary>
