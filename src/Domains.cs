@@ -1188,9 +1188,9 @@ namespace DALRIVIK.Lead.HHLPSS.SharedEnums.Domain
     [DataContract]
     public enum PaintComponentTypeComponentConditionTypeEnum
     {
-        Fair = 2605,
-        Good = 2606,
-        Poor = 2607
+        [EnumMember] Fair = 2605,
+        [EnumMember] Good = 2606,
+        [EnumMember] Poor = 2607
     }
 
     /// <summary>
@@ -1580,15 +1580,15 @@ namespace DALRIVIK.Lead.HHLPSS.SharedEnums.Domain
         /// Zero-based ordinal rather than a domain code. Caregiver = 0 is also the default of an
         /// unset field.
         /// </summary>
-        Caregiver = 0,
-        Investigator = 1,
-        Landlord = 2,
-        Owner = 3,
-        Patient = 4,
-        Physician = 5,
-        Reporter = 6,
-        Resident = 7,
-        Property = 8
+        [EnumMember] Caregiver = 0,
+        [EnumMember] Investigator = 1,
+        [EnumMember] Landlord = 2,
+        [EnumMember] Owner = 3,
+        [EnumMember] Patient = 4,
+        [EnumMember] Physician = 5,
+        [EnumMember] Reporter = 6,
+        [EnumMember] Resident = 7,
+        [EnumMember] Property = 8
     }
 
     /// <summary>
