@@ -113,10 +113,10 @@ namespace DALRIVIK.Lead.HHLPSS.Entity.Common
                   }
                   catch (Exception ex)
                   {
-                      // A type-load failure skips that whole assembly and only writes to the
-                      // console. Startup goes on without its mappings.
+                      // A type-load failure writes to the console, and the types of that assembly
+                      // that did load still take part. Only the types that failed are skipped.
                       Console.WriteLine("Error loading types for " + a.FullName + " due to " + ex.Message);
-                      return Type.EmptyTypes;
+                      return (ex as ReflectionTypeLoadException)?.Types.Where(t => t != null).ToArray() ?? Type.EmptyTypes;
                   }
 
               });
