@@ -8,17 +8,19 @@ namespace DALRIVIK.Lead.HHLPSS.Tests;
 
 public class DataContractSerializationTests
 {
-    [Fact]
-    public void DataContractEnumRoundTripsByMemberName()
+    [Theory]
+    [InlineData(PersonRoleType.Landlord, "Landlord")]
+    [InlineData(PaintComponentTypeComponentConditionTypeEnum.Poor, "Poor")]
+    public void DataContractEnumRoundTripsByMemberName(object value, string name)
     {
-        var serializer = new DataContractSerializer(typeof(PersonRoleType));
+        var serializer = new DataContractSerializer(value.GetType());
         using var stream = new MemoryStream();
 
-        serializer.WriteObject(stream, PersonRoleType.Landlord);
+        serializer.WriteObject(stream, value);
         string written = Encoding.UTF8.GetString(stream.ToArray());
         stream.Position = 0;
 
-        Assert.Contains(">Landlord<", written);
-        Assert.Equal(PersonRoleType.Landlord, (PersonRoleType)serializer.ReadObject(stream));
+        Assert.Contains($">{name}<", written);
+        Assert.Equal(value, serializer.ReadObject(stream));
     }
 }
