@@ -58,18 +58,18 @@ namespace DALRIVIK.Lead.HHLPSS.Entity.Common
         /// </summary>
         public static void LoadMappings(Type target, IMapperConfigurationExpression cfg)
         {
-            string[] attribs = target.GetCustomAttributes(typeof(LoadMappingsAttribute), true)
+            string[] exampleTypeNames = target.GetCustomAttributes(typeof(LoadMappingsAttribute), true)
                 .Select(p => (LoadMappingsAttribute)p)
                 .Select(p => p.AssemblyExampleType.Name)
                 .ToArray();
 
-            IEnumerable<Tuple2> types = GetTypes();
+            IEnumerable<MarkedType> types = GetTypes();
             // Static methods only, because they are invoked without an instance. FlattenHierarchy
             // also lets a function declared on a base class be found.
-            BindingFlags f = BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.FlattenHierarchy;
-            foreach (Tuple2 t in types)
+            BindingFlags flags = BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.FlattenHierarchy;
+            foreach (MarkedType t in types)
             {
-                MethodInfo[] methods = t.Type.GetMethods(f).Where(m => m.Name == t.Mapping.MappingFunction).ToArray();
+                MethodInfo[] methods = t.Type.GetMethods(flags).Where(m => m.Name == t.Mapping.MappingFunction).ToArray();
                 // A name shared by overloads gives more than one match. It is rejected instead of
                 // picking one.
                 if (methods.Length > 1) throw new Exception($"Found multiple mapping functions for type {t.Type}");
@@ -89,13 +89,13 @@ namespace DALRIVIK.Lead.HHLPSS.Entity.Common
             }
         }
 
-        private class Tuple2 { public Type Type { get; set; } public DefinesMappingsAttribute Mapping { get; set; } }
+        private class MarkedType { public Type Type { get; set; } public DefinesMappingsAttribute Mapping { get; set; } }
 
         /// <summary>
         /// Collects each type carrying DefinesMappingsAttribute from the organisation's assemblies,
         /// one entry per full type name.
         /// </summary>
-        private static IEnumerable<Tuple2> GetTypes()
+        private static IEnumerable<MarkedType> GetTypes()
         {
 
             // Only assemblies already loaded into the current AppDomain are scanned. One that has
@@ -122,12 +122,12 @@ namespace DALRIVIK.Lead.HHLPSS.Entity.Common
               });
             // Inherited attributes count, so a subclass of a marked class is registered too.
             // Through FlattenHierarchy it can find and run the same base function again.
-            IEnumerable<Tuple2> item = aggregated.Select(a => new Tuple2() { Type = a, Mapping = a.GetCustomAttributes(typeof(DefinesMappingsAttribute), true).SingleOrDefault() as DefinesMappingsAttribute })
+            IEnumerable<MarkedType> markedTypes = aggregated.Select(a => new MarkedType() { Type = a, Mapping = a.GetCustomAttributes(typeof(DefinesMappingsAttribute), true).SingleOrDefault() as DefinesMappingsAttribute })
                 .Where(a => a.Mapping != null);
 
             // A type loaded from two copies of an assembly has the same full name. Grouping keeps
             // only the first, so its function runs once.
-            return item
+            return markedTypes
                 .GroupBy(a => a.Type.FullName)
                 .Select(a => a.First())
                 .ToArray();
