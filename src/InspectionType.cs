@@ -1,5 +1,4 @@
-using DataContractAttr = System.Runtime.Serialization.DataContractAttribute;
-using EnumMemberAttr = System.Runtime.Serialization.EnumMemberAttribute;
+using System.Runtime.Serialization;
 
 namespace DALRIVIK.Lead.HHLPSS.SharedEnums
 {
@@ -7,28 +6,28 @@ namespace DALRIVIK.Lead.HHLPSS.SharedEnums
 	/// The data contract serializer cannot write a member that lacks EnumMember, so every new
 	/// member needs the attribute.
 	/// </summary>
-	[DataContractAttr(Name = "InspectionType")]
+	[DataContract(Name = "InspectionType")]
     public enum InspectionType
     {
 		/// <summary>
 		/// Clearance Inspection
 		/// </summary>
-        [EnumMemberAttr]
+        [EnumMember]
         ClearanceInspection = 2476,
 		/// <summary>
 		/// Risk Assessment Inspection
 		/// </summary>
-		[EnumMemberAttr]
+		[EnumMember]
 		RiskAssessmentInspection = 4567,
 		/// <summary>
 		/// Remediation Inspection
 		/// </summary>
-		[EnumMemberAttr]
+		[EnumMember]
 		RemediationInspection = 4568,
 		/// <summary>
 		/// Maintenance Inspection
 		/// </summary>
-		[EnumMemberAttr]
+		[EnumMember]
 		MaintenanceInspection = 4569
 	}
 }
