@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics.CodeAnalysis;
 using System.Runtime.Serialization;
 
 namespace DALRIVIK.Lead.HHLPSS.SharedEnums.Domain
