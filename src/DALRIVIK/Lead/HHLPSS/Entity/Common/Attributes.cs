@@ -58,6 +58,8 @@ namespace DALRIVIK.Lead.HHLPSS.Entity.Common
         /// </summary>
         public static void LoadMappings(Type target, IMapperConfigurationExpression cfg)
         {
+            // Not read again: reading the attributes resolves each AssemblyExampleType, which loads
+            // its assembly so that the scan below finds it.
             string[] exampleTypeNames = target.GetCustomAttributes(typeof(LoadMappingsAttribute), true)
                 .Select(p => (LoadMappingsAttribute)p)
                 .Select(p => p.AssemblyExampleType.Name)
